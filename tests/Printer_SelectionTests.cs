@@ -2,13 +2,14 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Xml;
 using NUnit.Framework;
 
 namespace Scandie.Tests
 {
-    // Needs the printer stand-in (stubs/printers.sh) through CUPS_SERVER and an X display.
+    // Needs the printer stand-ins (stubs/printers.sh, and on 8632 with Fax alone) through CUPS_SERVER and an X display.
     [TestFixture, RequiresSTA]
     public class Printer_SelectionTests
     {
@@ -45,6 +46,22 @@ namespace Scandie.Tests
             CollectionAssert.AreEqual(Field(records, "PrinterName"), tiles.Select(t => t.Controls.OfType<Label>().Single().Text).ToArray());
             Assert.IsTrue(tiles.All(t => t.Controls.OfType<PictureBox>().Single().Image != null));
         }
+
+        [Test]
+        public void Opening_WithOnlySkippedPrintersInstalled_EmptiesListAndShowsNoTile()
+        {
+            form.Dispose();
+            // Points this thread's libcups at the stand-in holding Fax alone; null goes back to CUPS_SERVER.
+            cupsSetServer("127.0.0.1:8632");
+            try { ShowFormOverStaleList(); }
+            finally { cupsSetServer(null); }
+            Assert.IsTrue(form.Visible);
+            Assert.AreEqual(0, Records().Count);
+            Assert.AreEqual(0, Tiles().Length);
+        }
+
+        [DllImport("libcups")]
+        private static extern void cupsSetServer(string server);
 
         [Test]
         public void TickingTile_SetsItsRecordSelected_SettingChkFromCodeWritesNothing()

@@ -143,10 +143,10 @@ namespace Scandie
             XmlNodeList xnodes2 = doc1.SelectNodes("Record/Code");
             DataTable db = new DataTable("Item");
             DataSet set = new DataSet();
-            // ReadXml infers the table from the Code elements, so Tables[0] needs at least one
-            // kept printer.
+            // ReadXml infers the table from the Code elements, so with no kept printer there is
+            // no table and an empty one gives no tile.
             set.ReadXml(path);
-            DataTable dt = set.Tables[0];
+            DataTable dt = set.Tables.Count > 0 ? set.Tables[0] : new DataTable();
             Printerlist[] Records;
 
             #endregion
