@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
 using System.Drawing.Printing;
-using Scandie;
 
 namespace Scandie
 {
@@ -89,7 +88,6 @@ namespace Scandie
 
                     #region "Fetch All Value and Assign To String Variable"
 
-                    string name = Convert.ToString(printer);
                     string spath = AppDomain.CurrentDomain.BaseDirectory + "PrinterList.xml";
                     XmlDocument sdoc = new XmlDocument();
                     sdoc.Load(spath);
@@ -106,7 +104,7 @@ namespace Scandie
                     ecode.AppendChild(eimage);
 
                     XmlNode eprintername = sdoc.CreateElement("PrinterName");
-                    eprintername.InnerText = name;
+                    eprintername.InnerText = printer;
                     ecode.AppendChild(eprintername);
 
                     XmlNode epath = sdoc.CreateElement("Path");
@@ -138,10 +136,6 @@ namespace Scandie
             #region "Object Creation"
 
             string path = AppDomain.CurrentDomain.BaseDirectory + "PrinterList.xml";
-            XmlDocument doc1 = new XmlDocument();
-            doc1.Load(path);
-            XmlNodeList xnodes2 = doc1.SelectNodes("Record/Code");
-            DataTable db = new DataTable("Item");
             DataSet set = new DataSet();
             // ReadXml infers the table from the Code elements, so with no kept printer there is
             // no table and an empty one gives no tile.
@@ -234,7 +228,7 @@ namespace Scandie
             else
             {
                 Messages message = new Messages("PrinterSelection");
-                DialogResult dr = message.ShowDialog();
+                message.ShowDialog();
             }
         }
 
